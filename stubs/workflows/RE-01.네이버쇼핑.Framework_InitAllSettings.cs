@@ -1,0 +1,5 @@
+// A stand-in for the activity compiled from "Framework/InitAllSettings.xaml", which is not part of this project.
+namespace RE_01_네이버쇼핑.Framework {
+public class InitAllSettings : System.Activities.Activity {
+}
+}
